@@ -11,7 +11,7 @@ public class DetectDevice : MonoBehaviour {
 		
 
 		
-		if(cmWidth > 7.0f) {
+		if(Screen.dpi > 0 && cmWidth > 7.0f) {
 			onLargeDevice = true;   
 			Debug.Log("large android device");
 		}
