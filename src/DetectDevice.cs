@@ -7,11 +7,11 @@ public class DetectDevice : MonoBehaviour {
 		DontDestroyOnLoad(gameObject);
 		
 		// Pixel width over dots per inch gives physical width, e.g. 1440 / 160 = 9.0.
-		float cmWidth = Screen.width / Screen.dpi;
+		float inchWidth = Screen.width / Screen.dpi;
 		
 
 		
-		if(Screen.dpi > 0 && cmWidth > 7.0f) {
+		if(Screen.dpi > 0 && inchWidth > 7.0f) {
 			onLargeDevice = true;   
 			Debug.Log("large android device");
 		}
